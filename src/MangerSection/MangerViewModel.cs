@@ -1,0 +1,8 @@
+namespace ClinicMangerViewModel.MangerSection;
+
+/// <summary>
+/// Administrator profile carried in AccessToken.Profile.
+/// </summary>
+public class MangerViewModel
+{
+}
